@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class KeepOnSurface : MonoBehaviour {
+	public float RaycastOffset, PivotOffset;
+	public int GroundLayer;
 	public KeepOnSurface() {
 		RaycastOffset = 100;
 	}

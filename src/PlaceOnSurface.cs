@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class PlaceOnSurface : MonoBehaviour {
+	public float RaycastOffset, PivotOffset;
+	public int GroundLayer;
 	public PlaceOnSurface() {
 		RaycastOffset = 100;
 	}
