@@ -13,8 +13,9 @@ public static class Physics {
 	public static GameObject[] Ground = [];
 	public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit, float maxDistance, int layerMask) {
 		hit = new() { distance = maxDistance };
+		var directionY = Vector3.Normalize(direction).Y;
 		foreach (var g in Ground) {
-			var t = (g.transform.position.Y - origin.Y) / Vector3.Normalize(direction).Y;
+			var t = (g.transform.position.Y - origin.Y) / directionY;
 			if ((layerMask >> g.layer & 1) > 0 && t >= 0 && t < hit.distance) hit.distance = t;
 		}
 		return hit.distance < maxDistance;
