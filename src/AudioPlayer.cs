@@ -9,6 +9,6 @@ public class AudioPlayer : MonoBehaviour {
 	/// Plays the AudioSource component attached to this same game object.
 	/// </summary>
 	public virtual void AudioSource() {
-		(gameObject.audio as UnityEngine.AudioSource).Play();
+		gameObject.audio.Play();
 	}
 }
